@@ -1,0 +1,6 @@
+// Stand-in for Weikio.PluginFramework's plugin catalog, which no registry here serves.
+namespace Weikio.PluginFramework.Abstractions;
+
+public interface IPluginCatalog
+{
+}
